@@ -1,6 +1,5 @@
 using EdocLib;
 using Microsoft.Web.Services3.Security.Tokens;
-using NoktaDLL;
 using System;
 using System.Data;
 using System.Net;
@@ -44,7 +43,7 @@ namespace WindowsApplication1
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             TibbiMalzemeERaporIslemleriServiceWse servis = new TibbiMalzemeERaporIslemleriServiceWse
             {
-                Url = "https://medsahis.sgk.gov.tr/SahisOdemeleriWS2/TibbiMalzemeERaporIslemleriService"
+                Url = _url_
             };
             string userName = _u_;
             UsernameToken _token = new UsernameToken(userName, _p_, PasswordOption.SendPlainText);
