@@ -73,49 +73,50 @@ namespace WindowsApplication1
             lblHasta.Text = "Hasta : " + r.HastaAdTc(dosyaNo);
             string tesis = t.TesisKodu.ToString(), tc = t.doktorTc.ToString();
             string[] ek = txtEk.Lines;
-            ReceteKaydet.SaglikTesisiReceteIslemleriServiceWse servis = r.receteServis(Settings.Default.imza_WebReference_SaglikTesisiReceteIslemleriService, t.doktorkullanici, t.doktorsifre);
-            MReceteKaydet.TibbiMalzemeEReceteIslemleriServiceWse mservis = r.MreceteServis(Settings.Default.imza_WebReference_TibbiMalzemeEReceteIslemleriService, t.doktorkullanici, t.doktorsifre);
-            OptikReceteKaydet.OptikSaglikTesisiReceteIslemleriServiceWse oservis = r.receteServisOptik(Settings.Default.imza_WebReference_OptikSaglikTesisiReceteIslemleriService, t.doktorkullanici, t.doktorsifre);
+            // Her iş yalnız kendi servisini kurar.
+            ReceteKaydet.SaglikTesisiReceteIslemleriServiceWse servis() => r.receteServis(Settings.Default.imza_WebReference_SaglikTesisiReceteIslemleriService, t.doktorkullanici, t.doktorsifre);
+            MReceteKaydet.TibbiMalzemeEReceteIslemleriServiceWse mservis() => r.MreceteServis(Settings.Default.imza_WebReference_TibbiMalzemeEReceteIslemleriService, t.doktorkullanici, t.doktorsifre);
+            OptikReceteKaydet.OptikSaglikTesisiReceteIslemleriServiceWse oservis() => r.receteServisOptik(Settings.Default.imza_WebReference_OptikSaglikTesisiReceteIslemleriService, t.doktorkullanici, t.doktorsifre);
             switch (islem)
             {
                 case "I":
                     {
-                        ReceteKaydet.imzaliEreceteGirisCevapDVO c = servis.imzaliEreceteGiris(ReceteIstek(t, Serilestir(r.receteDoldur(dosyaNo, gelisNo, id, doktor))));
+                        ReceteKaydet.imzaliEreceteGirisCevapDVO c = servis().imzaliEreceteGiris(ReceteIstek(t, Serilestir(r.receteDoldur(dosyaNo, gelisNo, id, doktor))));
                         if (c.sonucKodu != "0000") return MedulaMesaji(c.sonucKodu, c.sonucMesaji);
                         r.EreceteDurumUpdate(id, c.ereceteDVO.ereceteNo);
                         return "E-Reçete No : " + (txtEreceteNo.Text = c.ereceteDVO.ereceteNo);
                     }
                 case "IM":
                     {
-                        MReceteKaydet.imzaliEreceteGirisCevapDVO c = mservis.imzaliEreceteGiris(new MReceteKaydet.imzaliIstekDVO { tesisKodu = t.TesisKodu, doktorTcKimlikNo = t.doktorTc, imzaliBilgi = Imzala(Serilestir(r.MreceteDoldur(dosyaNo, gelisNo, id, doktor)), t.pin).imza });
+                        MReceteKaydet.imzaliEreceteGirisCevapDVO c = mservis().imzaliEreceteGiris(new MReceteKaydet.imzaliIstekDVO { tesisKodu = t.TesisKodu, doktorTcKimlikNo = t.doktorTc, imzaliBilgi = Imzala(Serilestir(r.MreceteDoldur(dosyaNo, gelisNo, id, doktor)), t.pin).imza });
                         if (c.sonucKodu != "0000") return MedulaMesaji(c.sonucKodu, c.sonucMesaji);
                         r.EreceteMalzeneDurumUpdate(id, c.ereceteDVO.ereceteNo);
                         return "E-Reçete No : " + (txtEreceteNo.Text = c.ereceteDVO.ereceteNo);
                     }
                 case "IO":
                     {
-                        OptikReceteKaydet.imzaliEreceteGirisCevapDVO c = oservis.imzaliEreceteGiris(new OptikReceteKaydet.imzaliEreceteGirisIstekDVO { tesisKodu = t.TesisKodu, doktorTcKimlikNo = t.doktorTc, imzaliBilgi = Imzala(Serilestir(r.receteDoldurOptik(dosyaNo, gelisNo, id, doktor)), t.pin).imza });
+                        OptikReceteKaydet.imzaliEreceteGirisCevapDVO c = oservis().imzaliEreceteGiris(new OptikReceteKaydet.imzaliEreceteGirisIstekDVO { tesisKodu = t.TesisKodu, doktorTcKimlikNo = t.doktorTc, imzaliBilgi = Imzala(Serilestir(r.receteDoldurOptik(dosyaNo, gelisNo, id, doktor)), t.pin).imza });
                         if (c.sonucKodu != "0000") return MedulaMesaji(c.sonucKodu, c.sonucMesaji);
                         r.EreceteOptikDurumUpdate(id, c.ereceteDVO.ereceteNo);
                         return "E-Reçete No : " + (txtEreceteNo.Text = c.ereceteDVO.ereceteNo);
                     }
                 case "D":
                     {
-                        ReceteKaydet.sonucDVO c = servis.imzaliEreceteSil(ReceteIstek(t, r.ReceteSilBilgisi(tesis, tc, no)));
+                        ReceteKaydet.sonucDVO c = servis().imzaliEreceteSil(ReceteIstek(t, r.ReceteSilBilgisi(tesis, tc, no)));
                         if (c.sonucKodu != "0000") return MedulaMesaji(c.sonucKodu, c.sonucMesaji);
                         r.EreceteDurumUpdate(id, "");
                         return no + " numaralı e-reçete silindi";
                     }
                 case "DM":
                     {
-                        MReceteKaydet.sonucDVO c = mservis.imzaliEreceteSil(new MReceteKaydet.imzaliIstekDVO { tesisKodu = t.TesisKodu, doktorTcKimlikNo = t.doktorTc, imzaliBilgi = Imzala(r.ReceteSilBilgisi(tesis, tc, no), t.pin).imza });
+                        MReceteKaydet.sonucDVO c = mservis().imzaliEreceteSil(new MReceteKaydet.imzaliIstekDVO { tesisKodu = t.TesisKodu, doktorTcKimlikNo = t.doktorTc, imzaliBilgi = Imzala(r.ReceteSilBilgisi(tesis, tc, no), t.pin).imza });
                         if (c.sonucKodu != "0000") return MedulaMesaji(c.sonucKodu, c.sonucMesaji);
                         r.EreceteMalzeneDurumUpdate(id, "");
                         return no + " numaralı e-reçete silindi";
                     }
                 case "DO":
                     {
-                        OptikReceteKaydet.sonucDVO c = oservis.ereceteSil(new OptikReceteKaydet.ereceteSilDVO { tesisKodu = t.TesisKodu, doktorTcKimlikNo = t.doktorTc, ereceteNo = no });
+                        OptikReceteKaydet.sonucDVO c = oservis().ereceteSil(new OptikReceteKaydet.ereceteSilDVO { tesisKodu = t.TesisKodu, doktorTcKimlikNo = t.doktorTc, ereceteNo = no });
                         if (c.sonucKodu != "0000") return MedulaMesaji(c.sonucKodu, c.sonucMesaji);
                         r.EreceteOptikDurumUpdate(id, "");
                         return no + " numaralı e-reçete silindi";
@@ -124,15 +125,16 @@ namespace WindowsApplication1
                     {
                         string tip = ek.Length > 1 && ek[1].Trim() != "" ? ek[1].Trim() : "Onay";
                         ReceteKaydet.imzaliIstekDVO istek = ReceteIstek(t, r.ReceteOnay(tesis, tc, no, ek.Length > 0 ? ek[0].Trim() : "", tip));
-                        ReceteKaydet.sonucDVO c = tip == "OnayIptal" ? servis.imzaliEreceteOnayIptal(istek) : servis.imzaliEreceteOnay(istek);
+                        ReceteKaydet.sonucDVO c = tip == "OnayIptal" ? servis().imzaliEreceteOnayIptal(istek) : servis().imzaliEreceteOnay(istek);
                         return MedulaMesaji(c.sonucKodu, c.sonucMesaji);
                     }
                 case "EICD":
                     {
                         StringBuilder sonuc = new StringBuilder();
+                        ReceteKaydet.SaglikTesisiReceteIslemleriServiceWse s = servis();
                         foreach (ImzaliereceteBilgisi.ereceteTaniDVO tani in r.receteTanilar(id))
                         {
-                            ReceteKaydet.sonucDVO c = servis.imzaliEreceteTaniEkle(ReceteIstek(t, r.ReceteTaniEkleBilgisi(tesis, tc, no, tani.taniKodu)));
+                            ReceteKaydet.sonucDVO c = s.imzaliEreceteTaniEkle(ReceteIstek(t, r.ReceteTaniEkleBilgisi(tesis, tc, no, tani.taniKodu)));
                             sonuc.AppendLine(tani.taniKodu + " : " + MedulaMesaji(c.sonucKodu, c.sonucMesaji));
                         }
                         return sonuc.ToString();
@@ -140,9 +142,10 @@ namespace WindowsApplication1
                 case "EACK":
                     {
                         StringBuilder sonuc = new StringBuilder();
+                        ReceteKaydet.SaglikTesisiReceteIslemleriServiceWse s = servis();
                         foreach (ImzaliereceteBilgisi.ereceteAciklamaDVO ack in r.receteAciklamalar(id))
                         {
-                            ReceteKaydet.sonucDVO c = servis.imzaliEreceteAciklamaEkle(ReceteIstek(t, r.ReceteAciklamaEkleBilgisi(tesis, tc, no, ack.aciklama, ack.aciklamaTuru.ToString())));
+                            ReceteKaydet.sonucDVO c = s.imzaliEreceteAciklamaEkle(ReceteIstek(t, r.ReceteAciklamaEkleBilgisi(tesis, tc, no, ack.aciklama, ack.aciklamaTuru.ToString())));
                             sonuc.AppendLine(ack.aciklama + " : " + MedulaMesaji(c.sonucKodu, c.sonucMesaji));
                         }
                         return sonuc.ToString();
@@ -150,7 +153,7 @@ namespace WindowsApplication1
                 case "EIACK":
                     {
                         string[] d = r.ReceteIlacAciklamaEkleBilgisiId(id);
-                        ReceteKaydet.sonucDVO c = servis.imzaliEreceteIlacAciklamaEkle(ReceteIstek(t, r.ReceteIlacAciklamaEkleBilgisi(tesis, tc, no, d[1], d[2], d[0])));
+                        ReceteKaydet.sonucDVO c = servis().imzaliEreceteIlacAciklamaEkle(ReceteIstek(t, r.ReceteIlacAciklamaEkleBilgisi(tesis, tc, no, d[1], d[2], d[0])));
                         return MedulaMesaji(c.sonucKodu, c.sonucMesaji);
                     }
                 default:
