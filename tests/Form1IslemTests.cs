@@ -82,6 +82,15 @@ namespace WindowsApplication1.Tests
         {
             string no = Gonder("I", "recete");
             Assert.Contains("Hasta 3 gün sonra kontrole gelecek : İşlem başarılı", Ortak.Form1("EACK", "1001", "1", no));
+            Ortak.Calistir("insert into receteaciklama values (1, 'Hb < 10 & ateş', 1)");
+            try
+            {
+                Assert.Contains("Hb < 10 & ateş : İşlem başarılı", Ortak.Form1("EACK", "1001", "1", no));
+            }
+            finally
+            {
+                Ortak.Calistir("delete from receteaciklama where aciklama = 'Hb < 10 & ateş'");
+            }
         }
 
         [Fact]
@@ -89,6 +98,15 @@ namespace WindowsApplication1.Tests
         {
             string no = Gonder("I", "recete");
             Assert.Contains("8699536090115 barkodlu ilaca açıklama eklendi", Ortak.Form1("EIACK", "1001", "1", no));
+            Ortak.Calistir("update receteilacaciklama set aciklama = 'Tok karnına & <bol su>' where id = 1");
+            try
+            {
+                Assert.Contains("8699536090115 barkodlu ilaca açıklama eklendi", Ortak.Form1("EIACK", "1001", "1", no));
+            }
+            finally
+            {
+                Ortak.Calistir("update receteilacaciklama set aciklama = 'Tok karnına' where id = 1");
+            }
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using Microsoft.Web.Services3.Security.Tokens;
 using System;
 using System.Data;
 using System.Net;
+using System.Security;
 using System.Windows.Forms;
 using WindowsApplication1.MRaporKaydet;
 using WindowsApplication1.RaporKaydet;
@@ -201,19 +202,19 @@ namespace WindowsApplication1
 
         public string ReceteAciklamaEkleBilgisi(string tesisKodu, string doktorTc, string eReceteNo, string ack, string acktur)
         {
-            string myXmlString = string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEreceteAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo><ereceteAciklamaBilgisi><aciklama>", ack, "</aciklama><aciklamaTuru>", acktur, "</aciklamaTuru></ereceteAciklamaBilgisi></imzaliEreceteAciklamaBilgisi>" });
+            string myXmlString = string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEreceteAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo><ereceteAciklamaBilgisi><aciklama>", SecurityElement.Escape(ack), "</aciklama><aciklamaTuru>", acktur, "</aciklamaTuru></ereceteAciklamaBilgisi></imzaliEreceteAciklamaBilgisi>" });
             return myXmlString;
         }
 
         public string RaporAciklamaEkleBilgisi(string tesisKodu, string doktorTc, string eRaporNo, string ack)
         {
-            string myXmlString = string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><eraporAciklamaBilgisi><aciklama>", ack, "</aciklama></eraporAciklamaBilgisi></imzaliEraporAciklamaBilgisi>" });
+            string myXmlString = string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><eraporAciklamaBilgisi><aciklama>", SecurityElement.Escape(ack), "</aciklama></eraporAciklamaBilgisi></imzaliEraporAciklamaBilgisi>" });
             return myXmlString;
         }
 
         public string ReceteIlacAciklamaEkleBilgisi(string tesisKodu, string doktorTc, string eReceteNo, string acktur, string ack, string barkod)
         {
-            string myXmlString = string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"utf-8\"?><imzaliEreceteIlacAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo><barkod>", barkod, "</barkod><ereceteIlacAciklamaBilgisi><aciklama>", ack, "</aciklama><aciklamaTuru>", acktur, "</aciklamaTuru></ereceteIlacAciklamaBilgisi></imzaliEreceteIlacAciklamaBilgisi>" });
+            string myXmlString = string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"utf-8\"?><imzaliEreceteIlacAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo><barkod>", barkod, "</barkod><ereceteIlacAciklamaBilgisi><aciklama>", SecurityElement.Escape(ack), "</aciklama><aciklamaTuru>", acktur, "</aciklamaTuru></ereceteIlacAciklamaBilgisi></imzaliEreceteIlacAciklamaBilgisi>" });
             return myXmlString;
         }
 

@@ -9,6 +9,7 @@ using Microsoft.Web.Services3.Security.Tokens;
 using Microsoft.Web.Services3;
 using Microsoft.Web.Services3.Security;
 using System.Net;
+using System.Security;
 
 namespace WindowsApplication1
 {
@@ -167,7 +168,7 @@ namespace WindowsApplication1
                 "<doktorTcKimlikNo>"+ doktorTc +"</doktorTcKimlikNo>" +
                 "<ereceteNo>"+ eReceteNo +"</ereceteNo>" +
                 "<ereceteAciklamaBilgisi>" +
-                "<aciklama>"+ack +"</aciklama>" +
+                "<aciklama>"+SecurityElement.Escape(ack) +"</aciklama>" +
                 "<aciklamaTuru>"+ acktur +"</aciklamaTuru>" +
                 "</ereceteAciklamaBilgisi>" +
                 "</imzaliEreceteAciklamaBilgisi>";
@@ -180,7 +181,7 @@ namespace WindowsApplication1
                     "<ereceteNo>"+ eReceteNo+"</ereceteNo>" +
                     "<barkod>"+ barkod+ "</barkod>" +
                     "<ereceteIlacAciklamaBilgisi>" +
-                    "<aciklama>"+ack+ "</aciklama>" +
+                    "<aciklama>"+SecurityElement.Escape(ack)+ "</aciklama>" +
                     "<aciklamaTuru>"+acktur+ "</aciklamaTuru>" +
                     "</ereceteIlacAciklamaBilgisi>" +
                     "</imzaliEreceteIlacAciklamaBilgisi>";
