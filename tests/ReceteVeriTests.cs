@@ -44,6 +44,16 @@ namespace WindowsApplication1.Tests
             ImzaliereceteBilgisi.ereceteBilgisi yabanci = r.receteDoldur("1002", "1", "2", "D1");
             Assert.Equal(99888777666, yabanci.tcKimlikNo);
             Assert.Equal(5, yabanci.provizyonTipi);
+            Ortak.Calistir("update hastakart set yupass = '0' where dosyano = '1001'");
+            try
+            {
+                Assert.Equal(22222222220, r.receteDoldur("1001", "1", "1", "D1").tcKimlikNo);
+                Assert.Equal("22222222220", r.receteDoldurOptik("1001", "1", "1", "D1").tcKimlikNo);
+            }
+            finally
+            {
+                Ortak.Calistir("update hastakart set yupass = null where dosyano = '1001'");
+            }
         }
 
         [Fact]

@@ -438,7 +438,7 @@ namespace WindowsApplication1
                 " where g.dosyaNo = '" + SqlMetin(dosyaNo) + "' and gelisno = '" + SqlMetin(gelisNo) + "'";
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             long yupass;
-            if(dr["yupass"].ToString() == "")
+            if(dr["yupass"].ToString() == "" || dr["yupass"].ToString() == "0")
             {
                 yupass = long.Parse(dr["TCKIMLIKNO"].ToString());
             }
@@ -516,7 +516,7 @@ namespace WindowsApplication1
                 " where g.dosyaNo = '" + SqlMetin(dosyaNo) + "' and gelisno = '" + SqlMetin(gelisNo) + "'";
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             string yupass;
-            if (dr["yupass"].ToString() == "")
+            if (dr["yupass"].ToString() == "" || dr["yupass"].ToString() == "0")
             {
                 yupass = dr["TCKIMLIKNO"].ToString();
             }
