@@ -63,6 +63,7 @@ namespace WindowsApplication1.Tests
             Assert.Equal(22222222220, m.tcKimlikNo);
             Assert.Equal("1", m.provizyonTipi);
             Assert.Equal(11111111110, m.receteYazanDoktorBilgisi.tcKimlikNo);
+            Assert.Equal("D1", m.receteYazanDoktorBilgisi.doktorId);
             ImzaliereceteBilgisi.imzaliEreceteBilgisiMalzemeListesi malzeme = Assert.Single(m.malzemeListesi);
             Assert.Equal("SGKFRX", malzeme.receteMalzeme.sutKodu);
             Assert.Equal(1, malzeme.raporId);

@@ -501,7 +501,7 @@ namespace WindowsApplication1
             ImzaliereceteBilgisi.imzaliEreceteBilgisiReceteYazanDoktorBilgisi d = new ImzaliereceteBilgisi.imzaliEreceteBilgisiReceteYazanDoktorBilgisi();
             d.tcKimlikNo = doktorTc(doktor);
             d.bransKodu = doktorReceteBrans(doktor);
-            d.doktorId = "103499";
+            d.doktorId = doktor;
             t.receteYazanDoktorBilgisi = d;
             t.taniListesi = MreceteTanilar(_receteId);
             t.receteAciklama = MreceteAciklama(_receteId);
