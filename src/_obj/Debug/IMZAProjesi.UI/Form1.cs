@@ -30,13 +30,16 @@ namespace WindowsApplication1
             {
                 server1.database = "KLINIK";
             }
+            key.Close();
             return server1;
         }
 
         public string RegOku(string subKey, string key)
         {
             Microsoft.Win32.RegistryKey key2 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(subKey, true);
-            return key2.GetValue(key).ToString(); 
+            string deger = key2.GetValue(key).ToString();
+            key2.Close();
+            return deger;
         }
 
         public void baglan2(string server, string Database, string kullanici, string sifre)
@@ -61,11 +64,17 @@ namespace WindowsApplication1
             SqlDataAdapter adapter = new SqlDataAdapter(S, conn);
             DataSet dataSet = new DataSet();
             DataTable table = new DataTable();
-            adapter.Fill(dataSet);
-            table = dataSet.Tables[0];
-            conn.Close();
-            adapter.Dispose();
-            dataSet.Dispose();
+            try
+            {
+                adapter.Fill(dataSet);
+                table = dataSet.Tables[0];
+            }
+            finally
+            {
+                conn.Close();
+                adapter.Dispose();
+                dataSet.Dispose();
+            }
             return table;
         }
 
@@ -77,6 +86,7 @@ namespace WindowsApplication1
                 key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\NOKTA\" + sec);
             }
             key.SetValue(k, value);
+            key.Close();
         }
     }
 
