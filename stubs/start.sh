@@ -41,6 +41,11 @@ durdur Medula
 read -r PGSURUM PGKUME PGPORT PGDURUM < <(pg_lsclusters -h | awk 'NR==1 {print $1, $2, $3, $4}') ||
     hata "PostgreSQL kümesi yok (pg_lsclusters boş)"
 if [ "$PGDURUM" != online ]; then
+    # durdurulmadan öldürülen sunucunun soket kilidi kalır; içindeki pid başka bir sürece geçmişse sunucu başlamaz
+    kilit="/var/run/postgresql/.s.PGSQL.$PGPORT.lock"
+    if [ -f "$kilit" ] && [ "$(cat "/proc/$(head -n 1 "$kilit")/comm" 2>/dev/null)" != postgres ]; then
+        yetkili rm -f "$kilit"
+    fi
     yetkili pg_ctlcluster "$PGSURUM" "$PGKUME" start
 fi
 for _ in $(seq 30); do pg_isready -q -h 127.0.0.1 -p "$PGPORT" && break; sleep 1; done
