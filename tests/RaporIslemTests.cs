@@ -76,21 +76,21 @@ namespace WindowsApplication1.Tests
         public void RICD_TaniEklenir()
         {
             string no = Gonder("1", "KLINIK", "medularaporlar");
-            Assert.Contains("İşlem başarılı", Ortak.Rapor("RICD", "1", "KLINIK", no, "E11.9", "Tip 2 diyabet", "07.01"));
+            Assert.Contains("İşlem başarılı", Ortak.Rapor("RICD", "1", "KLINIK", no, "E11.9", "Tip 2 diyabet & nefropati", "07.01"));
         }
 
         [Fact]
         public void RTE_TeshisEklenir()
         {
             string no = Gonder("1", "KLINIK", "medularaporlar");
-            Assert.Contains("İşlem başarılı", Ortak.Rapor("RTE", "1", "KLINIK", no, "E11.9", "Tip 2 diyabet", "07.01", "11.12.2026", "11.12.2027"));
+            Assert.Contains("İşlem başarılı", Ortak.Rapor("RTE", "1", "KLINIK", no, "E11.9", "Tip 2 diyabet <komplikasyonlu>", "07.01", "11.12.2026", "11.12.2027"));
         }
 
         [Fact]
         public void REM_EtkinMaddeEklenir()
         {
             string no = Gonder("1", "KLINIK", "medularaporlar");
-            Assert.Contains("İşlem başarılı", Ortak.Rapor("REM", "1", "KLINIK", no, "SGKF1Y", "METFORMİN", "2", "1000", "3", "1", "3", "Tablet"));
+            Assert.Contains("İşlem başarılı", Ortak.Rapor("REM", "1", "KLINIK", no, "SGKF1Y", "METFORMİN & SİTAGLİPTİN", "2", "1000", "3", "1", "3", "Tablet"));
         }
 
         [Fact]

@@ -170,21 +170,21 @@ namespace WindowsApplication1
         public string RaporTaniEkleBilgisi(string tesisKodu, string doktorTc, string eRaporNo, string taniKodu, string Tani, string teshisKodu)
         {
             string myXmlString = string.Concat(new object[] { 
-                "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporTaniBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><raporTeshisKodu>", teshisKodu, "</raporTeshisKodu><eraporTaniBilgisi><taniKodu>", taniKodu, "</taniKodu><taniAdi>", Tani, "</taniAdi></eraporTaniBilgisi></imzaliEraporTaniBilgisi>" });
+                "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporTaniBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><raporTeshisKodu>", teshisKodu, "</raporTeshisKodu><eraporTaniBilgisi><taniKodu>", taniKodu, "</taniKodu><taniAdi>", SecurityElement.Escape(Tani), "</taniAdi></eraporTaniBilgisi></imzaliEraporTaniBilgisi>" });
             return myXmlString;
         }
 
         public string RaporTeshisEkleBilgisi(string tesisKodu, string doktorTc, string eRaporNo, string taniKodu, string Tani, string teshisKodu, string btarih, string starih)
         {
             string myXmlString = string.Concat(new object[] { 
-                "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporTeshisBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><eraporTeshisBilgisi><raporTeshisKodu>", teshisKodu, "</raporTeshisKodu><baslangicTarihi>", btarih, "</baslangicTarihi><bitisTarihi>", starih, "</bitisTarihi><taniBilgisi><kodu>", taniKodu, "</kodu><adi>", Tani, "</adi></taniBilgisi></eraporTeshisBilgisi></imzaliEraporTeshisBilgisi>" });
+                "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporTeshisBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><eraporTeshisBilgisi><raporTeshisKodu>", teshisKodu, "</raporTeshisKodu><baslangicTarihi>", btarih, "</baslangicTarihi><bitisTarihi>", starih, "</bitisTarihi><taniBilgisi><kodu>", taniKodu, "</kodu><adi>", SecurityElement.Escape(Tani), "</adi></taniBilgisi></eraporTeshisBilgisi></imzaliEraporTeshisBilgisi>" });
             return myXmlString;
         }
 
         public string RaporEtkenMaddeEkleBilgisi(string tesisKodu, string doktorTc, string eRaporNo, string etkinMaddeKodu, string etkinMaddeAdi, string kullanimDoz1, string kullanimDoz2, string kullanimDozBirimi, string kullanimDozPeriyot, string kullanimDozPeriyotBirimi, string formu)
         {
             string myXmlString = string.Concat(new object[] { 
-                "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporEtkinMaddeBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><eraporEtkinMaddeBilgisi><etkinMaddeKodu>", etkinMaddeKodu, "</etkinMaddeKodu><kullanimDoz1>", kullanimDoz1, "</kullanimDoz1><kullanimDoz2>", kullanimDoz2, "</kullanimDoz2><kullanimDozBirimi>", kullanimDozBirimi, "</kullanimDozBirimi><kullanimDozPeriyot>", kullanimDozPeriyot, "</kullanimDozPeriyot><kullanimDozPeriyotBirimi>", kullanimDozPeriyotBirimi, "</kullanimDozPeriyotBirimi><etkinMaddeBilgisi><kodu>", etkinMaddeKodu, "</kodu><adi>", etkinMaddeAdi, "</adi><icerikMiktari/><formu>", formu, "</formu></etkinMaddeBilgisi></eraporEtkinMaddeBilgisi></imzaliEraporEtkinMaddeBilgisi>" });
+                "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporEtkinMaddeBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><eraporEtkinMaddeBilgisi><etkinMaddeKodu>", etkinMaddeKodu, "</etkinMaddeKodu><kullanimDoz1>", kullanimDoz1, "</kullanimDoz1><kullanimDoz2>", kullanimDoz2, "</kullanimDoz2><kullanimDozBirimi>", kullanimDozBirimi, "</kullanimDozBirimi><kullanimDozPeriyot>", kullanimDozPeriyot, "</kullanimDozPeriyot><kullanimDozPeriyotBirimi>", kullanimDozPeriyotBirimi, "</kullanimDozPeriyotBirimi><etkinMaddeBilgisi><kodu>", etkinMaddeKodu, "</kodu><adi>", SecurityElement.Escape(etkinMaddeAdi), "</adi><icerikMiktari/><formu>", formu, "</formu></etkinMaddeBilgisi></eraporEtkinMaddeBilgisi></imzaliEraporEtkinMaddeBilgisi>" });
             return myXmlString;
         }
 
