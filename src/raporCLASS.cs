@@ -31,9 +31,8 @@ namespace WindowsApplication1
             {
                 Url = _url_
             };
-            string userName = _u_;
-            UsernameToken _token = new UsernameToken(userName, _p_, PasswordOption.SendPlainText);
-            servis.RequestSoapContext.Security.Timestamp.TtlInSeconds = 0x000f4240L;
+            UsernameToken _token = new UsernameToken(_u_, _p_, PasswordOption.SendPlainText);
+            servis.RequestSoapContext.Security.Timestamp.TtlInSeconds = 1000000;
             servis.RequestSoapContext.Security.Tokens.Add(_token);
             servis.RequestSoapContext.Security.MustUnderstand = false;
             return servis;
@@ -46,9 +45,8 @@ namespace WindowsApplication1
             {
                 Url = _url_
             };
-            string userName = _u_;
-            UsernameToken _token = new UsernameToken(userName, _p_, PasswordOption.SendPlainText);
-            servis.RequestSoapContext.Security.Timestamp.TtlInSeconds = 0x000f4240L;
+            UsernameToken _token = new UsernameToken(_u_, _p_, PasswordOption.SendPlainText);
+            servis.RequestSoapContext.Security.Timestamp.TtlInSeconds = 1000000;
             servis.RequestSoapContext.Security.Tokens.Add(_token);
             servis.RequestSoapContext.Security.MustUnderstand = false;
             return servis;
@@ -129,14 +127,12 @@ namespace WindowsApplication1
 
         public string RaporSilBilgisi(string tesisKodu, string doktorTc, string eRaporTakipNo)
         {
-            string myXmlString = string.Concat(new object[] { "<imzaliEraporSilBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporTakipNo, "</raporTakipNo></imzaliEraporSilBilgisi>" });
-            return myXmlString;
+            return string.Concat(new object[] { "<imzaliEraporSilBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporTakipNo, "</raporTakipNo></imzaliEraporSilBilgisi>" });
         }
 
         public string MRaporSilBilgisi(string tesisKodu, string doktorTc, string eRaporTakipNo)
         {
-            string myXmlString = string.Concat(new object[] { "<imzaliEraporSilBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporTakipNo, "</raporTakipNo></imzaliEraporSilBilgisi>" });
-            return myXmlString;
+            return string.Concat(new object[] { "<imzaliEraporSilBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporTakipNo, "</raporTakipNo></imzaliEraporSilBilgisi>" });
         }
 
         public string RaporOnay(string tesisKodu, string doktorTc, string eRaporTakipNo, string Tip)
@@ -169,53 +165,45 @@ namespace WindowsApplication1
 
         public string RaporTaniEkleBilgisi(string tesisKodu, string doktorTc, string eRaporNo, string taniKodu, string Tani, string teshisKodu)
         {
-            string myXmlString = string.Concat(new object[] { 
+            return string.Concat(new object[] { 
                 "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporTaniBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><raporTeshisKodu>", teshisKodu, "</raporTeshisKodu><eraporTaniBilgisi><taniKodu>", taniKodu, "</taniKodu><taniAdi>", SecurityElement.Escape(Tani), "</taniAdi></eraporTaniBilgisi></imzaliEraporTaniBilgisi>" });
-            return myXmlString;
         }
 
         public string RaporTeshisEkleBilgisi(string tesisKodu, string doktorTc, string eRaporNo, string taniKodu, string Tani, string teshisKodu, string btarih, string starih)
         {
-            string myXmlString = string.Concat(new object[] { 
+            return string.Concat(new object[] { 
                 "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporTeshisBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><eraporTeshisBilgisi><raporTeshisKodu>", teshisKodu, "</raporTeshisKodu><baslangicTarihi>", btarih, "</baslangicTarihi><bitisTarihi>", starih, "</bitisTarihi><taniBilgisi><kodu>", taniKodu, "</kodu><adi>", SecurityElement.Escape(Tani), "</adi></taniBilgisi></eraporTeshisBilgisi></imzaliEraporTeshisBilgisi>" });
-            return myXmlString;
         }
 
         public string RaporEtkenMaddeEkleBilgisi(string tesisKodu, string doktorTc, string eRaporNo, string etkinMaddeKodu, string etkinMaddeAdi, string kullanimDoz1, string kullanimDoz2, string kullanimDozBirimi, string kullanimDozPeriyot, string kullanimDozPeriyotBirimi, string formu)
         {
-            string myXmlString = string.Concat(new object[] { 
+            return string.Concat(new object[] { 
                 "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporEtkinMaddeBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><eraporEtkinMaddeBilgisi><etkinMaddeKodu>", etkinMaddeKodu, "</etkinMaddeKodu><kullanimDoz1>", kullanimDoz1, "</kullanimDoz1><kullanimDoz2>", kullanimDoz2, "</kullanimDoz2><kullanimDozBirimi>", kullanimDozBirimi, "</kullanimDozBirimi><kullanimDozPeriyot>", kullanimDozPeriyot, "</kullanimDozPeriyot><kullanimDozPeriyotBirimi>", kullanimDozPeriyotBirimi, "</kullanimDozPeriyotBirimi><etkinMaddeBilgisi><kodu>", etkinMaddeKodu, "</kodu><adi>", SecurityElement.Escape(etkinMaddeAdi), "</adi><icerikMiktari/><formu>", formu, "</formu></etkinMaddeBilgisi></eraporEtkinMaddeBilgisi></imzaliEraporEtkinMaddeBilgisi>" });
-            return myXmlString;
         }
 
         public string ReceteSorgulaBilgisi(string tesisKodu, string doktorTc, string eReceteNo)
         {
-            string myXmlString = string.Concat(new object[] { "<imzaliEreceteSorgulaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo></imzaliEreceteSorgulaBilgisi>" });
-            return myXmlString;
+            return string.Concat(new object[] { "<imzaliEreceteSorgulaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo></imzaliEreceteSorgulaBilgisi>" });
         }
 
         public string ReceteTaniEkleBilgisi(string tesisKodu, string doktorTc, string eReceteNo, string taniKodu)
         {
-            string myXmlString = string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEreceteTaniBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo><ereceteTaniBilgisi><taniKodu>", taniKodu, "</taniKodu></ereceteTaniBilgisi></imzaliEreceteTaniBilgisi>" });
-            return myXmlString;
+            return string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEreceteTaniBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo><ereceteTaniBilgisi><taniKodu>", taniKodu, "</taniKodu></ereceteTaniBilgisi></imzaliEreceteTaniBilgisi>" });
         }
 
         public string ReceteAciklamaEkleBilgisi(string tesisKodu, string doktorTc, string eReceteNo, string ack, string acktur)
         {
-            string myXmlString = string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEreceteAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo><ereceteAciklamaBilgisi><aciklama>", SecurityElement.Escape(ack), "</aciklama><aciklamaTuru>", acktur, "</aciklamaTuru></ereceteAciklamaBilgisi></imzaliEreceteAciklamaBilgisi>" });
-            return myXmlString;
+            return string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEreceteAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo><ereceteAciklamaBilgisi><aciklama>", SecurityElement.Escape(ack), "</aciklama><aciklamaTuru>", acktur, "</aciklamaTuru></ereceteAciklamaBilgisi></imzaliEreceteAciklamaBilgisi>" });
         }
 
         public string RaporAciklamaEkleBilgisi(string tesisKodu, string doktorTc, string eRaporNo, string ack)
         {
-            string myXmlString = string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><eraporAciklamaBilgisi><aciklama>", SecurityElement.Escape(ack), "</aciklama></eraporAciklamaBilgisi></imzaliEraporAciklamaBilgisi>" });
-            return myXmlString;
+            return string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"windows-1254\"?><imzaliEraporAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><raporTakipNo>", eRaporNo, "</raporTakipNo><eraporAciklamaBilgisi><aciklama>", SecurityElement.Escape(ack), "</aciklama></eraporAciklamaBilgisi></imzaliEraporAciklamaBilgisi>" });
         }
 
         public string ReceteIlacAciklamaEkleBilgisi(string tesisKodu, string doktorTc, string eReceteNo, string acktur, string ack, string barkod)
         {
-            string myXmlString = string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"utf-8\"?><imzaliEreceteIlacAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo><barkod>", barkod, "</barkod><ereceteIlacAciklamaBilgisi><aciklama>", SecurityElement.Escape(ack), "</aciklama><aciklamaTuru>", acktur, "</aciklamaTuru></ereceteIlacAciklamaBilgisi></imzaliEreceteIlacAciklamaBilgisi>" });
-            return myXmlString;
+            return string.Concat(new object[] { "<?xml version=\"1.0\" encoding=\"utf-8\"?><imzaliEreceteIlacAciklamaBilgisi><tesisKodu>", tesisKodu, "</tesisKodu><doktorTcKimlikNo>", doktorTc, "</doktorTcKimlikNo><ereceteNo>", eReceteNo, "</ereceteNo><barkod>", barkod, "</barkod><ereceteIlacAciklamaBilgisi><aciklama>", SecurityElement.Escape(ack), "</aciklama><aciklamaTuru>", acktur, "</aciklamaTuru></ereceteIlacAciklamaBilgisi></imzaliEreceteIlacAciklamaBilgisi>" });
         }
 
         public string[] ReceteIlacAciklamaEkleBilgisiId(string ackId)
@@ -257,48 +245,42 @@ namespace WindowsApplication1
         {
             sql = "select ADI from Doktorlar where kod = '" + SqlKacis(kod) + "'";
             DataRow row = sqlR.QuerySelect(sql, D).Rows[0];
-            string str = row["ADI"].ToString();
-            return str;
+            return row["ADI"].ToString();
         }
 
         public string HastaAdTc(string kod)
         {
             sql = "select HASTAADI,HASTASOYADI,TCKIMLIKNO from hastakart where dosyaNo = '" + SqlKacis(kod) + "'";
             DataRow row = sqlR.QuerySelect(sql, D).Rows[0];
-            string str = row["HASTAADI"].ToString() + " " + row["HASTASOYADI"].ToString() + " Tc : " + row["TCKIMLIKNO"].ToString();
-            return str;
+            return row["HASTAADI"].ToString() + " " + row["HASTASOYADI"].ToString() + " Tc : " + row["TCKIMLIKNO"].ToString();
         }
 
         public long doktorTc(string kod)
         {
             sql = "select TcKimlik from Doktorlar where kod = '" + SqlKacis(kod) + "'";
             DataRow row = sqlR.QuerySelect(sql, D).Rows[0];
-            long num = long.Parse(row["TcKimlik"].ToString());
-            return num;
+            return long.Parse(row["TcKimlik"].ToString());
         }
 
         public string doktorTCtoKod(string tc)
         {
             sql = "select kod from Doktorlar where TcKimlik = '" + SqlKacis(tc) + "'";
             DataRow row = sqlR.QuerySelect(sql, D).Rows[0];
-            string str = row["kod"].ToString();
-            return str;
+            return row["kod"].ToString();
         }
 
         public int doktorReceteBrans(string kod)
         {
             sql = "select SLT1 FROM Parametreler WHERE SLK = '02' and SLB = '" + SqlKacis(kod) + "'";
             DataRow row = sqlR.QuerySelect(sql, D).Rows[0];
-            int num = int.Parse(row["SLT1"].ToString());
-            return num;
+            return int.Parse(row["SLT1"].ToString());
         }
 
         public int doktorSertifika(string kod)
         {
             sql = "select isnull(sertifika,0) sertifika from Doktorlar where kod = '" + SqlKacis(kod) + "'";
             DataRow row = sqlR.QuerySelect(sql, D).Rows[0];
-            int num = int.Parse(row["sertifika"].ToString());
-            return num;
+            return int.Parse(row["sertifika"].ToString());
         }
 
         public int provizyonTakipTiptoReceteTip(string tip)
@@ -339,8 +321,7 @@ namespace WindowsApplication1
         {
             sql = "exec sp_HastaRaporToXML '" + SqlKacis(Id) + "'";
             DataRow row = sqlR.QuerySelect(sql, D).Rows[0];
-            string str = "<?xml version=\"1.0\" encoding=\"windows-1254\"?>" + row[0].ToString();
-            return str;
+            return "<?xml version=\"1.0\" encoding=\"windows-1254\"?>" + row[0].ToString();
         }
     }
 }

@@ -21,7 +21,7 @@ namespace WindowsApplication1
         TesisBilgileri Tesis = new TesisBilgileri();
         SQLISLEM sqlR = new SQLISLEM();
 
-        private static string SqlMetin(string deger)
+        private static string SqlKacis(string deger)
         {
             return deger == null ? null : deger.Replace("'", "''");
         }
@@ -31,9 +31,7 @@ namespace WindowsApplication1
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             SaglikTesisiReceteIslemleriServiceWse saglikTesisiReceteIslemleriServiceWse = new SaglikTesisiReceteIslemleriServiceWse();
             saglikTesisiReceteIslemleriServiceWse.Url = _url_;
-            String user1 = _u_;
-            String userPass1 = _p_;
-            UsernameToken userToken1 = new UsernameToken(user1, userPass1, PasswordOption.SendPlainText);
+            UsernameToken userToken1 = new UsernameToken(_u_, _p_, PasswordOption.SendPlainText);
             saglikTesisiReceteIslemleriServiceWse.RequestSoapContext.Security.Timestamp.TtlInSeconds = 1000000;
             saglikTesisiReceteIslemleriServiceWse.RequestSoapContext.Security.Tokens.Add(userToken1);
             saglikTesisiReceteIslemleriServiceWse.RequestSoapContext.Security.MustUnderstand = false;
@@ -44,9 +42,7 @@ namespace WindowsApplication1
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             TibbiMalzemeEReceteIslemleriServiceWse tibbiMalzemeEReceteIslemleriServiceWse = new TibbiMalzemeEReceteIslemleriServiceWse();
             tibbiMalzemeEReceteIslemleriServiceWse.Url = _url_;
-            String user1 = _u_;
-            String userPass1 = _p_;
-            UsernameToken userToken1 = new UsernameToken(user1, userPass1, PasswordOption.SendPlainText);
+            UsernameToken userToken1 = new UsernameToken(_u_, _p_, PasswordOption.SendPlainText);
             tibbiMalzemeEReceteIslemleriServiceWse.RequestSoapContext.Security.Timestamp.TtlInSeconds = 1000000;
             tibbiMalzemeEReceteIslemleriServiceWse.RequestSoapContext.Security.Tokens.Add(userToken1);
             tibbiMalzemeEReceteIslemleriServiceWse.RequestSoapContext.Security.MustUnderstand = false;
@@ -57,9 +53,7 @@ namespace WindowsApplication1
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             OptikSaglikTesisiReceteIslemleriServiceWse optikSaglikTesisiReceteIslemleriServiceWse = new OptikSaglikTesisiReceteIslemleriServiceWse();
             optikSaglikTesisiReceteIslemleriServiceWse.Url = _url_;
-            String user1 = _u_;
-            String userPass1 = _p_;
-            UsernameToken userToken1 = new UsernameToken(user1, userPass1, PasswordOption.SendPlainText);
+            UsernameToken userToken1 = new UsernameToken(_u_, _p_, PasswordOption.SendPlainText);
             optikSaglikTesisiReceteIslemleriServiceWse.RequestSoapContext.Security.Timestamp.TtlInSeconds = 1000000;
             optikSaglikTesisiReceteIslemleriServiceWse.RequestSoapContext.Security.Tokens.Add(userToken1);
             optikSaglikTesisiReceteIslemleriServiceWse.RequestSoapContext.Security.MustUnderstand = false;
@@ -86,21 +80,21 @@ namespace WindowsApplication1
 
         public int EreceteDurumUpdate(string receteId,string eReceteNo)
         {
-            sql = "update Recete set eReceteNo = '"+SqlMetin(eReceteNo)+"' where id = '" +  SqlMetin(receteId) + "' select @@rowcount C";
+            sql = "update Recete set eReceteNo = '"+SqlKacis(eReceteNo)+"' where id = '" +  SqlKacis(receteId) + "' select @@rowcount C";
             sqlR.QuerySelect(sql, D);
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             return int.Parse(dr["C"].ToString());
         }
         public int EreceteMalzeneDurumUpdate(string receteId, string eReceteNo)
         {
-            sql = "update MRecete set eReceteNo = '" + SqlMetin(eReceteNo) + "' where id = '" + SqlMetin(receteId) + "' select @@rowcount C";
+            sql = "update MRecete set eReceteNo = '" + SqlKacis(eReceteNo) + "' where id = '" + SqlKacis(receteId) + "' select @@rowcount C";
             sqlR.QuerySelect(sql, D);
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             return int.Parse(dr["C"].ToString());
         }
         public int EreceteOptikDurumUpdate(string receteId, string eReceteNo)
         {
-            sql = "update GozlukRecete set eReceteNo = '" + SqlMetin(eReceteNo) + "' where id = '" + SqlMetin(receteId) + "' select @@rowcount C";
+            sql = "update GozlukRecete set eReceteNo = '" + SqlKacis(eReceteNo) + "' where id = '" + SqlKacis(receteId) + "' select @@rowcount C";
             sqlR.QuerySelect(sql, D);
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             return int.Parse(dr["C"].ToString());
@@ -189,7 +183,7 @@ namespace WindowsApplication1
         public string[] ReceteIlacAciklamaEkleBilgisiId(string ackId)
         {
             sql = "SELECT aciklamaTip,ilacKodu,aciklama FROM ReceteIlacAciklama ria "+
-" JOIN ReceteDetay rd ON ria.receteDetayId = rd.id WHERE ria.id = '"+ SqlMetin(ackId) + "'";
+" JOIN ReceteDetay rd ON ria.receteDetayId = rd.id WHERE ria.id = '"+ SqlKacis(ackId) + "'";
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             string[] Deger = new string[3];
             Deger[0] = dr["ilacKodu"].ToString() ;
@@ -203,12 +197,12 @@ namespace WindowsApplication1
             TesisBilgileri t = new TesisBilgileri();
             try
             {
-                sql = "select TcKimlik from Doktorlar where kod = '" + SqlMetin(kod) + "'";
+                sql = "select TcKimlik from Doktorlar where kod = '" + SqlKacis(kod) + "'";
                 DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
                 long doktorTc = long.Parse(dr["TcKimlik"].ToString());
                 t.doktorTc = doktorTc;
 
-                sql = "select ereceteKullaniciAdi,ereceteSifre,pin from DoktorEreceteSifre where doktorkodu = '" + SqlMetin(kod) + "'";
+                sql = "select ereceteKullaniciAdi,ereceteSifre,pin from DoktorEreceteSifre where doktorkodu = '" + SqlKacis(kod) + "'";
                 dr = sqlR.QuerySelect(sql, D).Rows[0];
                 t.doktorkullanici = dr["ereceteKullaniciAdi"].ToString();
                 t.doktorsifre = dr["ereceteSifre"].ToString();
@@ -226,31 +220,31 @@ namespace WindowsApplication1
         }
         public string doktorAd(string kod)
         {
-            sql = "select ADI from Doktorlar where kod = '" + SqlMetin(kod) + "'";
+            sql = "select ADI from Doktorlar where kod = '" + SqlKacis(kod) + "'";
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             return dr["ADI"].ToString();
         }
         public string HastaAdTc(string kod)
         {
-            sql = "select HASTAADI,HASTASOYADI,TCKIMLIKNO from hastakart where dosyaNo = '" + SqlMetin(kod)+ "'";
+            sql = "select HASTAADI,HASTASOYADI,TCKIMLIKNO from hastakart where dosyaNo = '" + SqlKacis(kod)+ "'";
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             return dr["HASTAADI"].ToString() + " " + dr["HASTASOYADI"].ToString() + " Tc : " + dr["TCKIMLIKNO"].ToString();
         }
         public long doktorTc(string kod)
         {
-            sql = "select TcKimlik from Doktorlar where kod = '" + SqlMetin(kod) + "'";
+            sql = "select TcKimlik from Doktorlar where kod = '" + SqlKacis(kod) + "'";
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             return long.Parse(dr["TcKimlik"].ToString());
         }
         public int doktorReceteBrans(string kod)
         {
-            sql = "select ReceteBrans from Doktorlar where kod = '" + SqlMetin(kod) + "'";
+            sql = "select ReceteBrans from Doktorlar where kod = '" + SqlKacis(kod) + "'";
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             return int.Parse(dr["ReceteBrans"].ToString());
         }
         public int doktorSertifika(string kod)
         {
-            sql = "select isnull(sertifika,0) sertifika from Doktorlar where kod = '" + SqlMetin(kod) + "'";
+            sql = "select isnull(sertifika,0) sertifika from Doktorlar where kod = '" + SqlKacis(kod) + "'";
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             return int.Parse(dr["sertifika"].ToString());
         }
@@ -274,7 +268,7 @@ namespace WindowsApplication1
         }
         public ImzaliereceteBilgisiOPTIK.ereceteBilgisiEreceteTaniBilgisi[] receteTanilarOPTIK(string receteId)
         {
-            sql = "select * from GozlukReceteTani where receteId = '" + SqlMetin(receteId) + "'";
+            sql = "select * from GozlukReceteTani where receteId = '" + SqlKacis(receteId) + "'";
             DataTable dt = sqlR.QuerySelect(sql, D);
             ImzaliereceteBilgisiOPTIK.ereceteBilgisiEreceteTaniBilgisi[] t = new ImzaliereceteBilgisiOPTIK.ereceteBilgisiEreceteTaniBilgisi[dt.Rows.Count];
             int indis = 0;
@@ -291,7 +285,7 @@ namespace WindowsApplication1
         }
         public ImzaliereceteBilgisi.ereceteTaniDVO[] receteTanilar(string receteId)
         {
-            sql = "select * from ReceteTani where receteId = '" + SqlMetin(receteId) + "'";
+            sql = "select * from ReceteTani where receteId = '" + SqlKacis(receteId) + "'";
             DataTable dt = sqlR.QuerySelect(sql, D);
             ImzaliereceteBilgisi.ereceteTaniDVO[] t= new ImzaliereceteBilgisi.ereceteTaniDVO[dt.Rows.Count];
             int indis = 0;
@@ -308,7 +302,7 @@ namespace WindowsApplication1
         }
         public ImzaliereceteBilgisi.imzaliEreceteBilgisiTaniListesi[] MreceteTanilar(string receteId)
         {
-            sql = "select * from MReceteTani where receteId = '" + SqlMetin(receteId) + "'";
+            sql = "select * from MReceteTani where receteId = '" + SqlKacis(receteId) + "'";
             DataTable dt = sqlR.QuerySelect(sql, D);
             ImzaliereceteBilgisi.imzaliEreceteBilgisiTaniListesi[] t = new ImzaliereceteBilgisi.imzaliEreceteBilgisiTaniListesi[dt.Rows.Count];
             int indis = 0;
@@ -325,7 +319,7 @@ namespace WindowsApplication1
         }
         public ImzaliereceteBilgisi.ereceteAciklamaDVO[] receteAciklamalar(string receteId)
         {
-            sql = "select * from ReceteAciklama where receteId = '" + SqlMetin(receteId) + "'";
+            sql = "select * from ReceteAciklama where receteId = '" + SqlKacis(receteId) + "'";
             DataTable dt = sqlR.QuerySelect(sql, D);
             ImzaliereceteBilgisi.ereceteAciklamaDVO[] t = new ImzaliereceteBilgisi.ereceteAciklamaDVO[dt.Rows.Count];
             int indis = 0;
@@ -344,7 +338,7 @@ namespace WindowsApplication1
         public ImzaliereceteBilgisi.imzaliEreceteBilgisiReceteAciklama MreceteAciklama(string receteId)
         {
             ImzaliereceteBilgisi.imzaliEreceteBilgisiReceteAciklama t = new ImzaliereceteBilgisi.imzaliEreceteBilgisiReceteAciklama();
-            sql = "select * from MReceteAciklama where receteId = '" + SqlMetin(receteId) + "'";
+            sql = "select * from MReceteAciklama where receteId = '" + SqlKacis(receteId) + "'";
             DataTable dt = sqlR.QuerySelect(sql, D);
             if(dt.Rows.Count > 0)
             {
@@ -373,7 +367,7 @@ namespace WindowsApplication1
         }
         public ImzaliereceteBilgisi.ereceteIlacBilgisi[] receteIlaclar(string receteId)
         {
-            sql = "select * from ReceteDetay where receteId = '" + SqlMetin(receteId) + "'";
+            sql = "select * from ReceteDetay where receteId = '" + SqlKacis(receteId) + "'";
             DataTable dt = sqlR.QuerySelect(sql, D);
             ImzaliereceteBilgisi.ereceteIlacBilgisi[] t = new ImzaliereceteBilgisi.ereceteIlacBilgisi[dt.Rows.Count];
             int r;
@@ -407,7 +401,7 @@ namespace WindowsApplication1
         }
         public ImzaliereceteBilgisi.imzaliEreceteBilgisiMalzemeListesi[] receteMalzemeler(string receteId)
         {
-            sql = "select * from MReceteDetay where receteId = '" + SqlMetin(receteId) + "'";
+            sql = "select * from MReceteDetay where receteId = '" + SqlKacis(receteId) + "'";
             DataTable dt = sqlR.QuerySelect(sql, D);
             ImzaliereceteBilgisi.imzaliEreceteBilgisiMalzemeListesi[] t = new ImzaliereceteBilgisi.imzaliEreceteBilgisiMalzemeListesi[dt.Rows.Count];
             int r;
@@ -435,7 +429,7 @@ namespace WindowsApplication1
         {
             ImzaliereceteBilgisi.ereceteBilgisi t = new ImzaliereceteBilgisi.ereceteBilgisi();
             sql = "select * from gelisler g left join takipbilgisi t on t.takipno = g.takıpno  join HastaKart k on k.dosyaNo = g.dosyaNo " +
-                " where g.dosyaNo = '" + SqlMetin(dosyaNo) + "' and gelisno = '" + SqlMetin(gelisNo) + "'";
+                " where g.dosyaNo = '" + SqlKacis(dosyaNo) + "' and gelisno = '" + SqlKacis(gelisNo) + "'";
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             long yupass;
             if(dr["yupass"].ToString() == "" || dr["yupass"].ToString() == "0")
@@ -451,7 +445,7 @@ namespace WindowsApplication1
             t.tesisKodu = Tesis.TesisKodu;
             t.provizyonTipi = provizyonTakipTiptoReceteTip(dr["provizyontipi"].ToString());
             
-            sql = "select * from recete where dosyaNo = '"+SqlMetin(dosyaNo)+"' and gelisNo = '"+ SqlMetin(gelisNo) + "' and id = '" +SqlMetin(Id) + "'";
+            sql = "select * from recete where dosyaNo = '"+SqlKacis(dosyaNo)+"' and gelisNo = '"+ SqlKacis(gelisNo) + "' and id = '" +SqlKacis(Id) + "'";
             sqlR.QuerySelect(sql, D);
             dr = sqlR.QuerySelect(sql, D).Rows[0];
             string _receteId = dr["id"].ToString();
@@ -475,7 +469,7 @@ namespace WindowsApplication1
             ImzaliereceteBilgisi.imzaliEreceteBilgisi t = new ImzaliereceteBilgisi.imzaliEreceteBilgisi();
 
             sql = "select * from gelisler g left join takipbilgisi t on t.takipno = g.takıpno  join HastaKart k on k.dosyaNo = g.dosyaNo " +
-                " where g.dosyaNo = '" + SqlMetin(dosyaNo) + "' and gelisno = '" + SqlMetin(gelisNo) + "'";
+                " where g.dosyaNo = '" + SqlKacis(dosyaNo) + "' and gelisno = '" + SqlKacis(gelisNo) + "'";
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             long yupass;
             if (dr["yupass"].ToString() == "" || dr["yupass"].ToString() == "0")
@@ -490,7 +484,7 @@ namespace WindowsApplication1
             t.tcKimlikNo = yupass;
             t.tesisKodu = Tesis.TesisKodu;
             t.provizyonTipi = provizyonTakipTiptoReceteTip(dr["provizyontipi"].ToString()).ToString();
-            sql = "select * from Mrecete where dosyaNo = '" + SqlMetin(dosyaNo) + "' and gelisNo = '" + SqlMetin(gelisNo) + "' and id = '" + SqlMetin(Id) + "'";
+            sql = "select * from Mrecete where dosyaNo = '" + SqlKacis(dosyaNo) + "' and gelisNo = '" + SqlKacis(gelisNo) + "' and id = '" + SqlKacis(Id) + "'";
             sqlR.QuerySelect(sql, D);
             dr = sqlR.QuerySelect(sql, D).Rows[0];
             string _receteId = dr["id"].ToString();
@@ -513,7 +507,7 @@ namespace WindowsApplication1
             ImzaliereceteBilgisiOPTIK.ereceteBilgisi t = new ImzaliereceteBilgisiOPTIK.ereceteBilgisi();
 
             sql = "select * from gelisler g left join takipbilgisi t on t.takipno = g.takıpno  join HastaKart k on k.dosyaNo = g.dosyaNo " +
-                " where g.dosyaNo = '" + SqlMetin(dosyaNo) + "' and gelisno = '" + SqlMetin(gelisNo) + "'";
+                " where g.dosyaNo = '" + SqlKacis(dosyaNo) + "' and gelisno = '" + SqlKacis(gelisNo) + "'";
             DataRow dr = sqlR.QuerySelect(sql, D).Rows[0];
             string yupass;
             if (dr["yupass"].ToString() == "" || dr["yupass"].ToString() == "0")
@@ -530,7 +524,7 @@ namespace WindowsApplication1
             t.provizyonTipi = "N";
             t.receteTipi = "N";
             
-            sql = "select * from GozlukRecete where dosyaNo = '" + SqlMetin(dosyaNo) + "' and gelisNo = '" + SqlMetin(gelisNo) + "' and id = '" + SqlMetin(Id) + "'";
+            sql = "select * from GozlukRecete where dosyaNo = '" + SqlKacis(dosyaNo) + "' and gelisNo = '" + SqlKacis(gelisNo) + "' and id = '" + SqlKacis(Id) + "'";
             sqlR.QuerySelect(sql, D);
             dr = sqlR.QuerySelect(sql, D).Rows[0];
             string _receteId = dr["id"].ToString();
